@@ -1,0 +1,33 @@
+using System;
+
+namespace ConsumingServicesInstancesMode
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            for (int i = 0; i < 8; i++)
+            {
+                // A new client each pass means a new channel and session, so only the shared
+                // single instance keeps its count across these calls; the clients are never
+                // closed.
+                ServiceReferencePerCall.ServicePerCallClient proxy1 = new ServiceReferencePerCall.ServicePerCallClient();
+                Console.Write(proxy1.Increment() + "|");
+            }
+            Console.WriteLine();
+            for (int i = 0; i < 8; i++)
+            {
+                ServiceReferencePerSession.ServicePerSessionClient proxy1 = new ServiceReferencePerSession.ServicePerSessionClient();
+                Console.Write(proxy1.Increment() + "|");
+            }
+            Console.WriteLine();
+            // Each line of output holds eight counter values from one instance mode.
+            for (int i = 0; i < 8; i++)
+            {
+                ServiceReferenceSingle.ServiceSingleClient proxy1 = new ServiceReferenceSingle.ServiceSingleClient();
+                Console.Write(proxy1.Increment() + "|");
+            }
+            Console.WriteLine();
+        }
+    }
+}
