@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net.NetworkInformation;
 using System.Reflection;
 using Xunit;
 
@@ -23,6 +24,8 @@ namespace ConsumingServicesInstancesMode.Tests
                     .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] });
                 Assert.Equal(new[] { "1|1|1|1|1|1|1|1|", "1|1|1|1|1|1|1|1|", "1|2|3|4|5|6|7|8|", "" },
                     output.ToString().Split(Environment.NewLine));
+                Assert.DoesNotContain(IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections(),
+                    connection => connection.RemoteEndPoint.Port == 8733 && connection.State == TcpState.Established);
             }
             finally
             {
